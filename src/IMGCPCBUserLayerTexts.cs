@@ -1,0 +1,35 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Collections;
+
+namespace DORLELIX
+{
+    [ComImport]
+    [TypeLibType(4160)]
+    [Guid("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED5A")]
+    public interface IMGCPCBUserLayerTexts : IMGCPCBBaseCollection
+    {
+        [TypeLibFunc(65)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        IEnumerator GetEnumerator();
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Remove([In] [MarshalAs(UnmanagedType.Struct)] object vIndex);
+
+        [DispId(30)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Add([In] [MarshalAs(UnmanagedType.Interface)] UserLayerText pText);
+
+        [DispId(32)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Sort();
+
+        [DispId(33)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Delete();
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DORLELIX
+{
+    [ComImport]
+    [Guid("47834540-ADA2-4C09-887C-8EFCF724F59C")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class PlaneEditingSketchesClass : IMGCPCBPlaneEditingSketches, PlaneEditingSketches
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        public virtual extern void Remove([MarshalAs(UnmanagedType.Struct), In] object vIndex);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(30)]
+        public virtual extern void Add([MarshalAs(UnmanagedType.Interface), In] PlaneEditingSketch pPlaneEditingSketch);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(32)]
+        public virtual extern void Sort();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(34)]
+        public virtual extern void Delete();
+    }
+}

@@ -1,0 +1,30 @@
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DORLELIX
+{
+    [ComImport]
+    [Guid("E972C9A3-D5F6-4B04-8FE7-EDEDEDEDED53")]
+    [TypeLibType(4160)]
+    public interface IMGCPCBFabricationPads : IMGCPCBBaseCollection
+    {
+        [DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(65)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        IEnumerator GetEnumerator();
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Remove([In] [MarshalAs(UnmanagedType.Struct)] object vIndex);
+
+        [DispId(30)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Add([In] [MarshalAs(UnmanagedType.Interface)] FabricationPad pFabricationPad);
+
+        [DispId(31)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Sort();
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using DORLELIX;
+
+namespace DORLELIX
+{
+
+    // Wrapper class created for IConductorLayerGfxs = ConductorLayerGfxs
+    [ComImport()]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("EDEDED24-D5F6-4B04-8FE7-EDEDEDEDED00")]
+    
+    public class ConductorLayerGfxsClass : IMGCPCBConductorLayerGfxs, ConductorLayerGfxs
+    {
+        /// <summary>
+        /// Returns an enumerator object.
+        /// </summary>
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
+        public virtual extern global::System.Collections.IEnumerator GetEnumerator();
+
+        /// <summary>
+        /// Remove a specific object from the collection
+        /// </summary>
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        
+        public virtual extern void Remove([In, MarshalAs(UnmanagedType.Struct)] object vIndex);
+
+        /// <summary>
+        /// Sets a link to the Group object.
+        /// </summary>
+        [DispId(30)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        
+        public virtual extern void Add([In, MarshalAs(UnmanagedType.Interface)] ConductorLayerGfx pGfx);
+
+        /// <summary>
+        /// Sorts the collection data in the database
+        /// </summary>
+        [DispId(33)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        
+        public virtual extern void Sort();
+
+        /// <summary>
+        /// The delete method deletes all the objects in the collection from the database.
+        /// </summary>
+        [DispId(34)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        
+        public virtual extern void Delete();
+    }
+}
