@@ -189,5 +189,8 @@ namespace DORLELIX
         public virtual extern EditBox FindEditBox([MarshalAs(UnmanagedType.Struct), In] object vEditBox);
         [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         public virtual extern void LoadRouteScheme([MarshalAs(UnmanagedType.BStr), In] string schemeName);
+        public virtual extern event _IMGCPCBDialogEvents_OnClosedEventHandler OnClosed;
+        public virtual extern event _IMGCPCBDialogEvents_OnOKEventHandler OnOK;
+        public virtual extern event _IMGCPCBDialogEvents_OnApplyEventHandler OnApply;
     }
 }

@@ -20,10 +20,10 @@ namespace DORLELIX
         // Methods
         [DispId(6)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern Document OpenDocument([MarshalAs(UnmanagedType.BStr), In] string filename);
+        extern Document IMGCPCBApplication.OpenDocument([MarshalAs(UnmanagedType.BStr), In] string filename);
 
         [DispId(7)]
-        public virtual extern void Quit();
+        extern void IMGCPCBApplication.Quit();
 
         [DispId(8)]
         public virtual extern bool LockServer([In] bool bReservedForFutureUse = false);
@@ -79,6 +79,14 @@ namespace DORLELIX
 
         [DispId(0x21)]
         public virtual extern bool IsLicenseAcquired([In] EPcbLicenseFeature eType);
+        public virtual extern event _IMGCPCBApplicationEvents_OpenDocumentEventHandler OpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_QuitEventHandler Quit;
+        public virtual extern event _IMGCPCBApplicationEvents_OnReplayFinishedEventHandler OnReplayFinished;
+        public virtual extern event _IMGCPCBApplicationEvents_PreOpenDocumentEventHandler PreOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleEventHandler OnIdle;
+        public virtual extern event _IMGCPCBApplicationEvents_OnOpenDocumentEventHandler OnOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnProcessKeyinEventHandler OnProcessKeyin;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleExtEventHandler OnIdleExt;
     }
 
     /// <summary>

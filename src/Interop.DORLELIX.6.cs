@@ -20,13 +20,13 @@ namespace DORLELIX {
         /// </summary>
         [DispId(6)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern Document OpenDocument([In()] [MarshalAs(UnmanagedType.BStr)] string filename);
+        extern Document IMGCPCBApplication.OpenDocument([In()] [MarshalAs(UnmanagedType.BStr)] string filename);
         
         /// <summary>
         /// DISPID: 7
         /// </summary>
         [DispId(7)]
-        public virtual extern void Quit();
+        extern void IMGCPCBApplication.Quit();
         
         /// <summary>
         /// DISPID: 8
@@ -122,6 +122,14 @@ namespace DORLELIX {
         /// </summary>
         [DispId(33)]
         public virtual extern bool IsLicenseAcquired([In()] EPcbLicenseFeature eType);
+        public virtual extern event _IMGCPCBApplicationEvents_OpenDocumentEventHandler OpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_QuitEventHandler Quit;
+        public virtual extern event _IMGCPCBApplicationEvents_OnReplayFinishedEventHandler OnReplayFinished;
+        public virtual extern event _IMGCPCBApplicationEvents_PreOpenDocumentEventHandler PreOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleEventHandler OnIdle;
+        public virtual extern event _IMGCPCBApplicationEvents_OnOpenDocumentEventHandler OnOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnProcessKeyinEventHandler OnProcessKeyin;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleExtEventHandler OnIdleExt;
     }
     
     /// <summary>

@@ -16,6 +16,6 @@ namespace DORLELIX
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
-        public virtual extern RouteTarget PutRouteTarget([In, MarshalAs(UnmanagedType.Interface)] Pin pPin, [In, MarshalAs(UnmanagedType.Interface)] Net pNet, [In] double dX, [In] double dY, [In] EPcbUnit eUnit = EPcbUnit.epcbUnitCurrent, [In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string sName);
+        public virtual extern RouteTarget PutRouteTarget([In, MarshalAs(UnmanagedType.Interface)] Pin pPin, [In, MarshalAs(UnmanagedType.Interface)] Net pNet, [In] double dX, [In] double dY, [In] EPcbUnit eUnit = EPcbUnit.epcbUnitCurrent, [In, MarshalAs(UnmanagedType.BStr)] string sName = "");
     }
 }

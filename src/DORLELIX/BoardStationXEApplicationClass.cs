@@ -27,7 +27,7 @@ namespace DORLELIX
 		/// </remarks>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern Document OpenDocument([In, MarshalAs(UnmanagedType.BStr)] string filename);
+		extern Document IMGCPCBApplication.OpenDocument([In, MarshalAs(UnmanagedType.BStr)] string filename);
 
 		/// <summary>
 		/// <para>Method Quit of class DORLELIX.BoardStationXEApplication</para>
@@ -39,7 +39,7 @@ namespace DORLELIX
 		/// </list>
 		/// </remarks>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
-		public virtual extern void Quit();
+		extern void IMGCPCBApplication.Quit();
 
 		/// <summary>
 		/// <para>Method LockServer of class DORLELIX.BoardStationXEApplication</para>
@@ -194,5 +194,13 @@ namespace DORLELIX
 		/// </remarks>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(33)]
 		public virtual extern bool IsLicenseAcquired([In] EPcbLicenseFeature eType);
+		public virtual extern event _IMGCPCBApplicationEvents_OpenDocumentEventHandler OpenDocument;
+		public virtual extern event _IMGCPCBApplicationEvents_QuitEventHandler Quit;
+		public virtual extern event _IMGCPCBApplicationEvents_OnReplayFinishedEventHandler OnReplayFinished;
+		public virtual extern event _IMGCPCBApplicationEvents_PreOpenDocumentEventHandler PreOpenDocument;
+		public virtual extern event _IMGCPCBApplicationEvents_OnIdleEventHandler OnIdle;
+		public virtual extern event _IMGCPCBApplicationEvents_OnOpenDocumentEventHandler OnOpenDocument;
+		public virtual extern event _IMGCPCBApplicationEvents_OnProcessKeyinEventHandler OnProcessKeyin;
+		public virtual extern event _IMGCPCBApplicationEvents_OnIdleExtEventHandler OnIdleExt;
 	}
 }

@@ -12,11 +12,11 @@ namespace DORLELIX
         [global::System.Runtime.InteropServices.DispIdAttribute(6)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern DORLELIX.Document OpenDocument([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string filename);
+        extern DORLELIX.Document IMGCPCBApplication.OpenDocument([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string filename);
 
         [global::System.Runtime.InteropServices.DispIdAttribute(7)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void Quit();
+        extern void IMGCPCBApplication.Quit();
 
         [global::System.Runtime.InteropServices.DispIdAttribute(8)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -82,5 +82,13 @@ namespace DORLELIX
         [global::System.Runtime.InteropServices.DispIdAttribute(33)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool IsLicenseAcquired([global::System.Runtime.InteropServices.InAttribute()] DORLELIX.EPcbLicenseFeature eType);
+        public virtual extern event _IMGCPCBApplicationEvents_OpenDocumentEventHandler OpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_QuitEventHandler Quit;
+        public virtual extern event _IMGCPCBApplicationEvents_OnReplayFinishedEventHandler OnReplayFinished;
+        public virtual extern event _IMGCPCBApplicationEvents_PreOpenDocumentEventHandler PreOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleEventHandler OnIdle;
+        public virtual extern event _IMGCPCBApplicationEvents_OnOpenDocumentEventHandler OnOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnProcessKeyinEventHandler OnProcessKeyin;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleExtEventHandler OnIdleExt;
     }
 }

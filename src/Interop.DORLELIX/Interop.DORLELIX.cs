@@ -1664,5 +1664,54 @@ namespace DORLELIX {
             [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object padstackName,
             [System.Runtime.InteropServices.In] bool bMirrored = false,
             [System.Runtime.InteropServices.In] bool bFromCentralLib = false);
+        public virtual extern event _IMGCPCBDocumentEvents_OnSaveEventHandler OnSave;
+        public virtual extern event _IMGCPCBDocumentEvents_SelectionChangeEventHandler SelectionChange;
+        public virtual extern event _IMGCPCBDocumentEvents_ChangeEventHandler Change;
+        public virtual extern event _IMGCPCBDocumentEvents_PreCloseEventHandler PreClose;
+        public virtual extern event _IMGCPCBDocumentEvents_OnChangeEventHandler OnChange;
+        public virtual extern event _IMGCPCBDocumentEvents_OnSelectionChangeEventHandler OnSelectionChange;
+        public virtual extern event _IMGCPCBDocumentEvents_OnClosedEventHandler OnClosed;
+        public virtual extern event _IMGCPCBDocumentEvents_OnPreCloseEventHandler OnPreClose;
+        public virtual extern event _IMGCPCBDocumentEvents_OnNotifyEventHandler OnNotify;
+        public virtual extern event _IMGCPCBDocumentEvents_OnRButtonClkEventHandler OnRButtonClk;
+        public virtual extern event _IMGCPCBDocumentEvents_OnCreateComponentMotionGfxEventHandler OnCreateComponentMotionGfx;
+        public virtual extern event _IMGCPCBDocumentEvents_OnDestroyComponentMotionGfxEventHandler OnDestroyComponentMotionGfx;
+        public virtual extern event _IMGCPCBDocumentEvents_OnPreComponentPlaceEventHandler OnPreComponentPlace;
+        public virtual extern event _IMGCPCBDocumentEvents_OnNetlineOrderChangedEventHandler OnNetlineOrderChanged;
+        public virtual extern event _IMGCPCBDocumentEvents_OnSimulationFinishedEventHandler OnSimulationFinished;
+        public virtual extern event _IMGCPCBDocumentEvents_OnPropertyChangeEventHandler OnPropertyChange;
+        public virtual extern event _IMGCPCBDocumentEvents_OnPreSaveEventHandler OnPreSave;
+        public virtual extern event _IMGCPCBDocumentEvents_OnDatabaseChangedEventHandler OnDatabaseChanged;
+        public virtual extern event _IMGCPCBDocumentEvents_OnWorkbenchToolRequestedEventHandler OnWorkbenchToolRequested;
+        public virtual extern event _IMGCPCBDocumentEvents_OnComponentUnPlacedEventHandler OnComponentUnPlaced;
+        public virtual extern event _IMGCPCBDocumentEvents_OnDisplayColorChangeEventHandler OnDisplayColorChange;
+        public virtual extern event _IMGCPCBDocumentEvents_OnDisplayViewExtentsChangeEventHandler OnDisplayViewExtentsChange;
+        public virtual extern event _IMGCPCBDocumentEvents_OnDisplayOnOffChangeEventHandler OnDisplayOnOffChange;
+        public virtual extern event _IMGCPCBDocumentEvents_OnChangeLocalEventHandler OnChangeLocal;
+        public virtual extern event _IMGCPCBDocumentEvents_OnPreForwardAnnotateEventHandler OnPreForwardAnnotate;
+        public virtual extern event _IMGCPCBDocumentEvents_OnForwardAnnotatingEventHandler OnForwardAnnotating;
+        public virtual extern event _IMGCPCBDocumentEvents_OnPostForwardAnnotateEventHandler OnPostForwardAnnotate;
+        public virtual extern event _IMGCPCBDocumentEvents_OnPreBackAnnotateEventHandler OnPreBackAnnotate;
+        public virtual extern event _IMGCPCBDocumentEvents_OnBackAnnotatingEventHandler OnBackAnnotating;
+        public virtual extern event _IMGCPCBDocumentEvents_OnPostBackAnnotateEventHandler OnPostBackAnnotate;
+        public virtual extern event _IMGCPCBDocumentEvents_OnClosingEventHandler OnClosing;
+        public virtual extern event _IMGCPCBDocumentEvents_OnXtremeFileCheckinEventHandler OnXtremeFileCheckin;
+        public virtual extern event _IMGCPCBDocumentEvents_OnActiveRouteLayerChangeEventHandler OnActiveRouteLayerChange;
+        public virtual extern event _IMGCPCBDocumentEvents_OnActivePlaceLayerChangeEventHandler OnActivePlaceLayerChange;
+        public virtual extern event _IMGCPCBDocumentEvents_OnDisplaySchemeChangeEventHandler OnDisplaySchemeChange;
+        public virtual extern event _IMGCPCBDocumentEvents_OnPreTempSaveEventHandler OnPreTempSave;
+        public virtual extern event _IMGCPCBDocumentEvents_OnTempSaveEventHandler OnTempSave;
+        public virtual extern event _IMGCPCBDocumentEvents_OnInterToolEventHandler OnInterTool;
+        public virtual extern event _IMGCPCBDocumentEvents_OnConstraintsChangeEventHandler OnConstraintsChange;
+        public virtual extern event _IMGCPCBDocumentEvents_OnPreChangeEventHandler OnPreChange;
+        public virtual extern event _IMGCPCBDocumentEvents_On3DDRCEventHandler On3DDRC;
+        public virtual extern event _IMGCPCBDocumentEvents_OnCreateBondWireEventHandler OnCreateBondWire;
+        public virtual extern event _IMGCPCBDocumentEvents_OnWireBondBatchDRCEventHandler OnWireBondBatchDRC;
+        public virtual extern event _IMGCPCBDocumentEvents_OnEnterVariantViewEventHandler OnEnterVariantView;
+        public virtual extern event _IMGCPCBDocumentEvents_OnExitVariantViewEventHandler OnExitVariantView;
+        public virtual extern event _IMGCPCBDocumentEvents_OnSettingsChangeEventHandler OnSettingsChange;
+        public virtual extern event _IMGCPCBDocumentEvents_OnCellDBChangedEventHandler OnCellDBChanged;
+        public virtual extern event _IMGCPCBDocumentEvents_OnCellModifyConfirmationEventHandler OnCellModifyConfirmation;
+        public virtual extern event _IMGCPCBDocumentEvents_OnLicenseChangeEventHandler OnLicenseChange;
     }
 }

@@ -11,9 +11,9 @@ namespace DORLELIX
     {
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
-        public virtual extern Document OpenDocument([MarshalAs(UnmanagedType.BStr), In] string filename);
+        extern Document IMGCPCBApplication.OpenDocument([MarshalAs(UnmanagedType.BStr), In] string filename);
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void Quit();
+        extern void IMGCPCBApplication.Quit();
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool LockServer([In] bool bReservedForFutureUse = false);
         [DispId(9), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -47,5 +47,13 @@ namespace DORLELIX
         public virtual extern void AutomationInit([MarshalAs(UnmanagedType.Struct), In] object _arguments, [MarshalAs(UnmanagedType.IDispatch), In] object _dispPtr);
         [DispId(0x21), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool IsLicenseAcquired([In] EPcbLicenseFeature eType);
+        public virtual extern event _IMGCPCBApplicationEvents_OpenDocumentEventHandler OpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_QuitEventHandler Quit;
+        public virtual extern event _IMGCPCBApplicationEvents_OnReplayFinishedEventHandler OnReplayFinished;
+        public virtual extern event _IMGCPCBApplicationEvents_PreOpenDocumentEventHandler PreOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleEventHandler OnIdle;
+        public virtual extern event _IMGCPCBApplicationEvents_OnOpenDocumentEventHandler OnOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnProcessKeyinEventHandler OnProcessKeyin;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleExtEventHandler OnIdleExt;
     }
 }

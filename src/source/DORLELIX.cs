@@ -17,11 +17,11 @@ namespace DORLELIX
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(6)]
-		public virtual extern Document OpenDocument([MarshalAs(UnmanagedType.BStr)][In] string filename);
+		extern Document IMGCPCBApplication.OpenDocument([MarshalAs(UnmanagedType.BStr)][In] string filename);
 		
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(7)]
-		public virtual extern void Quit();
+		extern void IMGCPCBApplication.Quit();
 		
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(8)]
@@ -87,6 +87,14 @@ namespace DORLELIX
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(33)]
 		public virtual extern bool IsLicenseAcquired([In] EPcbLicenseFeature eType);
+		public virtual extern event _IMGCPCBApplicationEvents_OpenDocumentEventHandler OpenDocument;
+		public virtual extern event _IMGCPCBApplicationEvents_QuitEventHandler Quit;
+		public virtual extern event _IMGCPCBApplicationEvents_OnReplayFinishedEventHandler OnReplayFinished;
+		public virtual extern event _IMGCPCBApplicationEvents_PreOpenDocumentEventHandler PreOpenDocument;
+		public virtual extern event _IMGCPCBApplicationEvents_OnIdleEventHandler OnIdle;
+		public virtual extern event _IMGCPCBApplicationEvents_OnOpenDocumentEventHandler OnOpenDocument;
+		public virtual extern event _IMGCPCBApplicationEvents_OnProcessKeyinEventHandler OnProcessKeyin;
+		public virtual extern event _IMGCPCBApplicationEvents_OnIdleExtEventHandler OnIdleExt;
 	}
 
 	[ClassInterface(ClassInterfaceType.None)]

@@ -9,9 +9,9 @@ namespace DORLELIX
     public class XtremeDesignSessionApplicationClass : IMGCPCBApplication, XtremeDesignSessionApplication, _IMGCPCBApplicationEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)][return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern Document OpenDocument([In, MarshalAs(UnmanagedType.BStr)] string filename);
+        extern Document IMGCPCBApplication.OpenDocument([In, MarshalAs(UnmanagedType.BStr)] string filename);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
-        public virtual extern void Quit();
+        extern void IMGCPCBApplication.Quit();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
         public virtual extern bool LockServer([In] bool bReservedForFutureUse = false);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(9)]
@@ -42,6 +42,14 @@ namespace DORLELIX
         public virtual extern void AutomationInit([In, MarshalAs(UnmanagedType.Struct)] object _arguments, [In, MarshalAs(UnmanagedType.IDispatch)] object _dispPtr);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x21)]
         public virtual extern bool IsLicenseAcquired([In] EPcbLicenseFeature eType);
+        public virtual extern event _IMGCPCBApplicationEvents_OpenDocumentEventHandler OpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_QuitEventHandler Quit;
+        public virtual extern event _IMGCPCBApplicationEvents_OnReplayFinishedEventHandler OnReplayFinished;
+        public virtual extern event _IMGCPCBApplicationEvents_PreOpenDocumentEventHandler PreOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleEventHandler OnIdle;
+        public virtual extern event _IMGCPCBApplicationEvents_OnOpenDocumentEventHandler OnOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnProcessKeyinEventHandler OnProcessKeyin;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleExtEventHandler OnIdleExt;
     }
     [ComImport, Guid("EDEDED01-D5F6-4B04-8FE7-EDEDEDEDED00"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IMGCPCBApplicationEvents

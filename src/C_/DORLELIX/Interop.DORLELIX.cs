@@ -124,5 +124,18 @@ namespace DORLELIX
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void set_SnapLocation([In] EPcbEventTypeCmd Event, [Optional][DefaultParameterValue(EPcbMouseButton.epcbMouseButtonLeft)][In] EPcbMouseButton button, [In] bool p2);
+        public virtual extern event _IMGCPCBCommandEvents_OnTerminateEventHandler OnTerminate;
+        public virtual extern event _IMGCPCBCommandEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event _IMGCPCBCommandEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event _IMGCPCBCommandEvents_OnMouseClkEventHandler OnMouseClk;
+        public virtual extern event _IMGCPCBCommandEvents_OnMouseDblClkEventHandler OnMouseDblClk;
+        public virtual extern event _IMGCPCBCommandEvents_OnMouseBeginDragEventHandler OnMouseBeginDrag;
+        public virtual extern event _IMGCPCBCommandEvents_OnMouseDragEventHandler OnMouseDrag;
+        public virtual extern event _IMGCPCBCommandEvents_OnMouseEndDragEventHandler OnMouseEndDrag;
+        public virtual extern event _IMGCPCBCommandEvents_OnMouseCancelDragEventHandler OnMouseCancelDrag;
+        public virtual extern event _IMGCPCBCommandEvents_OnCharEventHandler OnChar;
+        public virtual extern event _IMGCPCBCommandEvents_OnVCharEventHandler OnVChar;
+        public virtual extern event _IMGCPCBCommandEvents_OnLayerChangedEventHandler OnLayerChanged;
+        public virtual extern event _IMGCPCBCommandEvents_OnUndoEventHandler OnUndo;
     }
 }

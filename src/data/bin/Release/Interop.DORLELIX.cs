@@ -164,7 +164,7 @@ namespace DORLELIX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(2)]
         [System.Runtime.CompilerServices.SpecialName()]
-        void set_PositionY([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue((int)EPcbUnit.epcbUnitCurrent)] EPcbUnit eUnit, [System.Runtime.InteropServices.In()] double pY);
+        void set_PositionY([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue(EPcbUnit.epcbUnitCurrent)] EPcbUnit eUnit, [System.Runtime.InteropServices.In()] double pY);
         #endregion
         
         #region Functions
@@ -223,7 +223,7 @@ namespace DORLELIX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(2)]
         [System.Runtime.CompilerServices.SpecialName()]
-        void set_RefPointY([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue((int)EPcbUnit.epcbUnitCurrent)] EPcbUnit eUnit, [System.Runtime.InteropServices.In()] double pY);
+        void set_RefPointY([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue(EPcbUnit.epcbUnitCurrent)] EPcbUnit eUnit, [System.Runtime.InteropServices.In()] double pY);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(5)]
@@ -240,7 +240,7 @@ namespace DORLELIX {
         [System.Runtime.InteropServices.TypeLibFunc(64)]
         [System.Runtime.InteropServices.DispId(6)]
         [System.Runtime.CompilerServices.SpecialName()]
-        void set_Orientation([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue((int)EPcbAngleUnit.epcbAngleUnitDegrees)] EPcbAngleUnit eUnit, [System.Runtime.InteropServices.In()] double pAngle);
+        void set_Orientation([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.DefaultParameterValue(EPcbAngleUnit.epcbAngleUnitDegrees)] EPcbAngleUnit eUnit, [System.Runtime.InteropServices.In()] double pAngle);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(8)]

@@ -11,10 +11,10 @@ namespace DORLELIX
         [global::System.Runtime.InteropServices.DispId((int)6)]
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern Document OpenDocument([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string @filename);
+        extern Document IMGCPCBApplication.OpenDocument([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string @filename);
         [global::System.Runtime.InteropServices.DispId((int)7)]
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void Quit();
+        extern void IMGCPCBApplication.Quit();
         [global::System.Runtime.InteropServices.DispId((int)8)]
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool LockServer([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Optional()] [global::System.Runtime.InteropServices.DefaultParameterValue(false)] bool @bReservedForFutureUse);
@@ -65,6 +65,14 @@ namespace DORLELIX
         [global::System.Runtime.InteropServices.DispId((int)33)]
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool IsLicenseAcquired([global::System.Runtime.InteropServices.In()] global::DORLELIX.EPcbLicenseFeature @eType);
+        public virtual extern event _IMGCPCBApplicationEvents_OpenDocumentEventHandler OpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_QuitEventHandler Quit;
+        public virtual extern event _IMGCPCBApplicationEvents_OnReplayFinishedEventHandler OnReplayFinished;
+        public virtual extern event _IMGCPCBApplicationEvents_PreOpenDocumentEventHandler PreOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleEventHandler OnIdle;
+        public virtual extern event _IMGCPCBApplicationEvents_OnOpenDocumentEventHandler OnOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnProcessKeyinEventHandler OnProcessKeyin;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleExtEventHandler OnIdleExt;
     }
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("EDEDEDA5-D5F6-4B04-8FE7-EDEDEDEDED00")]
@@ -187,10 +195,10 @@ namespace DORLELIX
         [global::System.Runtime.InteropServices.DispId((int)6)]
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern Document OpenDocument([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string @filename);
+        extern Document IMGCPCBApplication.OpenDocument([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string @filename);
         [global::System.Runtime.InteropServices.DispId((int)7)]
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void Quit();
+        extern void IMGCPCBApplication.Quit();
         [global::System.Runtime.InteropServices.DispId((int)8)]
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool LockServer([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Optional()] [global::System.Runtime.InteropServices.DefaultParameterValue(false)] bool @bReservedForFutureUse);
@@ -241,6 +249,14 @@ namespace DORLELIX
         [global::System.Runtime.InteropServices.DispId((int)33)]
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool IsLicenseAcquired([global::System.Runtime.InteropServices.In()] global::DORLELIX.EPcbLicenseFeature @eType);
+        public virtual extern event _IMGCPCBApplicationEvents_OpenDocumentEventHandler OpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_QuitEventHandler Quit;
+        public virtual extern event _IMGCPCBApplicationEvents_OnReplayFinishedEventHandler OnReplayFinished;
+        public virtual extern event _IMGCPCBApplicationEvents_PreOpenDocumentEventHandler PreOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleEventHandler OnIdle;
+        public virtual extern event _IMGCPCBApplicationEvents_OnOpenDocumentEventHandler OnOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnProcessKeyinEventHandler OnProcessKeyin;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleExtEventHandler OnIdleExt;
     }
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("EDEDED1C-D5F6-4B04-8FE7-EDEDEDEDED00")]

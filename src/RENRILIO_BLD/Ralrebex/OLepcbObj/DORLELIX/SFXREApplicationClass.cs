@@ -9,9 +9,9 @@ namespace DORLELIX
     {
         [DispId(6)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern Document OpenDocument([In, MarshalAs(UnmanagedType.BStr)] string filename);
+        extern Document IMGCPCBApplication.OpenDocument([In, MarshalAs(UnmanagedType.BStr)] string filename);
         [DispId(7)]
-        public virtual extern void Quit();
+        extern void IMGCPCBApplication.Quit();
         [DispId(8)]
         public virtual extern bool LockServer([In, Optional, DefaultParameterValue(false)] bool bReservedForFutureUse);
         [DispId(9)]
@@ -43,5 +43,13 @@ namespace DORLELIX
         public virtual extern void AutomationInit([In, MarshalAs(UnmanagedType.Struct)] object _arguments, [In, MarshalAs(UnmanagedType.IDispatch)] object _dispPtr);
         [DispId(0x21)]
         public virtual extern bool IsLicenseAcquired([In] EPcbLicenseFeature eType);
+        public virtual extern event _IMGCPCBApplicationEvents_OpenDocumentEventHandler OpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_QuitEventHandler Quit;
+        public virtual extern event _IMGCPCBApplicationEvents_OnReplayFinishedEventHandler OnReplayFinished;
+        public virtual extern event _IMGCPCBApplicationEvents_PreOpenDocumentEventHandler PreOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleEventHandler OnIdle;
+        public virtual extern event _IMGCPCBApplicationEvents_OnOpenDocumentEventHandler OnOpenDocument;
+        public virtual extern event _IMGCPCBApplicationEvents_OnProcessKeyinEventHandler OnProcessKeyin;
+        public virtual extern event _IMGCPCBApplicationEvents_OnIdleExtEventHandler OnIdleExt;
     }
 }
