@@ -1,5 +1,6 @@
 // Opens a design through the editor's application object, places, lists, moves and deletes
-// components, and saves. The editor here is the stand-in of stubs/.
+// components, and saves, printing the editor's events as they arrive. The editor here is the
+// stand-in of stubs/.
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -18,6 +19,7 @@ static class Program
         var path = args[0];
         var refDeses = args.Skip(1).ToArray();
         var app = new StandInEditor().Application;
+        app.OnOpenDocument += flags => Console.WriteLine("Event: OnOpenDocument (" + flags + ")");
         Document doc;
         try
         {
@@ -28,6 +30,7 @@ static class Program
             Console.Error.WriteLine("The editor refused " + path + ": " + e.Message + " (" + (EPcbErrCode)e.HResult + ")");
             return 1;
         }
+        doc.OnSave += () => Console.WriteLine("Event: OnSave");
         Console.WriteLine("Opened " + path + "; saved: " + doc.IsSaved());
         Console.WriteLine("Automation licence acquired: " + app.IsLicenseAcquired(EPcbLicenseFeature.epcbLicenseFeatureDesignForManufacture));
 

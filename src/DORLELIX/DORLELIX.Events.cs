@@ -2,7 +2,7 @@ namespace DORLELIX
 {
     using System.Runtime.InteropServices;
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComEventInterface(typeof(_IMGCPCBApplicationEvents), typeof(_IMGCPCBApplicationEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IMGCPCBApplicationEvents_Event
     {
         event _IMGCPCBApplicationEvents_OpenDocumentEventHandler OpenDocument;
@@ -15,7 +15,7 @@ namespace DORLELIX
         event _IMGCPCBApplicationEvents_OnIdleExtEventHandler OnIdleExt;
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComEventInterface(typeof(_IMGCPCBDocumentEvents), typeof(_IMGCPCBDocumentEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IMGCPCBDocumentEvents_Event
     {
         event _IMGCPCBDocumentEvents_OnSaveEventHandler OnSave;
@@ -69,7 +69,7 @@ namespace DORLELIX
         event _IMGCPCBDocumentEvents_OnLicenseChangeEventHandler OnLicenseChange;
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComEventInterface(typeof(_IMGCPCBCommandEvents), typeof(_IMGCPCBCommandEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IMGCPCBCommandEvents_Event
     {
         event _IMGCPCBCommandEvents_OnTerminateEventHandler OnTerminate;
@@ -87,7 +87,7 @@ namespace DORLELIX
         event _IMGCPCBCommandEvents_OnUndoEventHandler OnUndo;
     }
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComEventInterface(typeof(_IMGCPCBDialogEvents), typeof(_IMGCPCBDialogEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _IMGCPCBDialogEvents_Event
     {
         event _IMGCPCBDialogEvents_OnClosedEventHandler OnClosed;

@@ -1,5 +1,6 @@
 // A stand-in for the PCB editor, not the product. One DispatchProxy stands for whichever DORLELIX
 // interface a call returns, and does what the editor would, computed from the calls themselves.
+// Each object is a connection-point container that raises the editor's events to advised sinks.
 namespace DORLELIX.StandIn
 {
     using System;
@@ -9,8 +10,9 @@ namespace DORLELIX.StandIn
     using System.Linq;
     using System.Reflection;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
 
-    public class StandInObject : DispatchProxy
+    public class StandInObject : DispatchProxy, IConnectionPointContainer
     {
         static readonly MethodInfo CreateProxy = typeof(DispatchProxy).GetMethod("Create");
 
@@ -23,6 +25,9 @@ namespace DORLELIX.StandIn
         List<object> items; // a collection's
         readonly List<StandInObject> children = new List<StandInObject>();
         readonly List<KeyValuePair<object[], object>> values = new List<KeyValuePair<object[], object>>();
+        readonly Dictionary<Guid, StandInConnectionPoint> connectionPoints = new Dictionary<Guid, StandInConnectionPoint>();
+        readonly Dictionary<Type, object> providers = new Dictionary<Type, object>();
+        StandInObject command; // a Gui's current command
 
         internal static object Create(Type type, StandInObject owner)
         {
@@ -59,10 +64,53 @@ namespace DORLELIX.StandIn
             owner?.children.Remove(this);
         }
 
+        void Close()
+        {
+            gone = true;
+            Raise<_IMGCPCBDocumentEvents>(sink => sink.OnClosed());
+        }
+
+        void TerminateCommand()
+        {
+            command?.Raise<_IMGCPCBCommandEvents>(sink => sink.OnTerminate());
+            command = null;
+        }
+
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+        {
+            if (!connectionPoints.TryGetValue(riid, out var point))
+                connectionPoints[riid] = point = new StandInConnectionPoint();
+            ppCP = point;
+        }
+
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => throw new NotSupportedException("The stand-in editor does not do IConnectionPointContainer.EnumConnectionPoints.");
+
+        // Raises an event of a source interface to the sinks advised on this object, as the editor does.
+        void Raise<TSource>(Action<TSource> raise)
+        {
+            if (connectionPoints.TryGetValue(typeof(TSource).GUID, out var point))
+                foreach (TSource sink in point.Sinks)
+                    raise(sink);
+        }
+
+        // What the runtime does for a COM object's events: the provider that the event interface names
+        // in ComEventInterface, one for each object and interface, takes the handler.
+        object Provider(Type eventInterface)
+        {
+            if (!providers.TryGetValue(eventInterface, out var provider))
+            {
+                var providerType = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+                providers[eventInterface] = provider = Activator.CreateInstance(providerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this }, null);
+            }
+            return provider;
+        }
+
         protected override object Invoke(MethodInfo method, object[] args)
         {
             var ps = method.GetParameters();
             var ret = method.ReturnType;
+            if (method.IsSpecialName && (method.Name.StartsWith("add_") || method.Name.StartsWith("remove_")))
+                return method.Invoke(Provider(method.DeclaringType), args);
             switch (method.Name)
             {
                 case "IsValid":
@@ -74,24 +122,47 @@ namespace DORLELIX.StandIn
                 case "Validate":
                     throw new COMException("No automation licence is valid for token " + args[0] + ".", (int)EPcbErrCode.epcbErrCodeInvalidAutomationLicense);
                 case "OpenDocument":
-                    if (!File.Exists((string)args[0]))
-                        throw new COMException("Can't open document " + args[0] + ".", (int)EPcbErrCode.epcbErrCodeCantOpenDocument);
+                    var path = (string)args[0];
+                    Raise<_IMGCPCBApplicationEvents>(sink => sink.PreOpenDocument(path));
+                    if (!File.Exists(path))
+                        throw new COMException("Can't open document " + path + ".", (int)EPcbErrCode.epcbErrCodeCantOpenDocument);
                     var document = (StandInObject)Create(ret, this);
-                    document.name = (string)args[0];
+                    document.name = path;
+                    Raise<_IMGCPCBApplicationEvents>(sink => sink.OnOpenDocument(EPcbOnOpenDocumentFlags.epcbOnOpenDocOpen));
                     return document;
                 case "Quit":
-                    foreach (var d in children.Where(c => c.IsDocument).ToList())
-                        d.gone = true;
+                    Raise<_IMGCPCBApplicationEvents>(sink => sink.Quit());
+                    foreach (var d in children.Where(c => c.IsDocument && !c.gone).ToList())
+                        d.Close();
                     gone = true;
                     return null;
                 case "Save":
                     saved = true;
+                    Raise<_IMGCPCBDocumentEvents>(sink => sink.OnSave());
                     return true;
                 case "IsSaved":
                     return saved;
                 case "Close":
-                    gone = true;
+                    Close();
                     return true;
+                case "ProcessKeyin":
+                    owner.Raise<_IMGCPCBApplicationEvents>(sink => sink.OnProcessKeyin((string)args[0]));
+                    return null;
+                case "TerminateCommand":
+                    TerminateCommand();
+                    return null;
+                case "ProcessMouseEvent":
+                    command?.MouseEvent((EPcbMouseEvent)args[0], (EPcbMouseButton)args[1], (double)args[2], (double)args[3], (EPcbKeyboardFlags)args[4]);
+                    return null;
+                case "Click":
+                case "Click2":
+                    owner.Raise<_IMGCPCBDialogEvents>(sink =>
+                    {
+                        if (name == "OK") sink.OnOK();
+                        if (name == "Apply") sink.OnApply();
+                        if (name == "Close") sink.OnClosed();
+                    });
+                    return null;
                 case "Delete" when items != null:
                     foreach (StandInObject o in items)
                         o.Delete();
@@ -169,11 +240,45 @@ namespace DORLELIX.StandIn
                         o.y = (double)args[p.Position];
                 }
                 Changed();
+                if (member == "RegisterCommand")
+                {
+                    if ((bool)args[1])
+                        TerminateCommand();
+                    command = o;
+                }
                 return o;
             }
             if (ret.IsInterface && member.StartsWith("Find"))
-                return (IsDocument ? Descendants() : children).FirstOrDefault(c => ret.IsAssignableFrom(c.type) && Equals(c.name, args[0]));
+            {
+                var found = (IsDocument ? Descendants() : children).FirstOrDefault(c => ret.IsAssignableFrom(c.type) && Equals(c.name, args[0]));
+                // The editor's own dialogs and their buttons are there under any name.
+                if (found == null && (member == "FindDialog" || member == "FindButton"))
+                {
+                    found = (StandInObject)Create(ret, this);
+                    found.name = args[0] as string ?? "";
+                }
+                return found;
+            }
             throw new NotSupportedException("The stand-in editor does not do " + type.Name + "." + member + ".");
+        }
+
+        // A command's mouse events; its position is where its drag began.
+        void MouseEvent(EPcbMouseEvent kind, EPcbMouseButton button, double dX, double dY, EPcbKeyboardFlags flags)
+        {
+            if (kind == EPcbMouseEvent.epcbMouseEventBeginDrag)
+                (x, y) = (dX, dY);
+            Raise<_IMGCPCBCommandEvents>(sink =>
+            {
+                switch (kind)
+                {
+                    case EPcbMouseEvent.epcbMouseEventMove: sink.OnMouseMove(button, flags, dX, dY); break;
+                    case EPcbMouseEvent.epcbMouseEventClick: sink.OnMouseClk(button, flags, dX, dY); break;
+                    case EPcbMouseEvent.epcbMouseEventDoubleClick: sink.OnMouseDblClk(button, flags, dX, dY); break;
+                    case EPcbMouseEvent.epcbMouseEventBeginDrag: sink.OnMouseBeginDrag(button, flags, x, y, dX, dY); break;
+                    case EPcbMouseEvent.epcbMouseEventDrag: sink.OnMouseDrag(button, flags, x, y, dX, dY); break;
+                    case EPcbMouseEvent.epcbMouseEventEndDrag: sink.OnMouseEndDrag(button, flags, x, y, dX, dY); break;
+                }
+            });
         }
 
         static object[] Key(string property, IEnumerable<object> args) => new object[] { property }.Concat(args).ToArray();

@@ -33,13 +33,16 @@ namespace Interop.DORLELIX.Tests
         }
 
         [Fact]
-        public void EachEventMatchesAMethodOfItsSourceInterface()
+        public void EachEventMatchesAMethodOfItsSourceInterfaceAndHasAProvider()
         {
             var eventInterfaces = Types.Where(t => t.IsInterface && t.Name.EndsWith("Events_Event")).ToArray();
             Assert.Equal(4, eventInterfaces.Length);
             foreach (var eventInterface in eventInterfaces)
             {
-                var source = Types.Single(t => t.Name == eventInterface.Name.Substring(0, eventInterface.Name.Length - "_Event".Length));
+                var named = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>();
+                var source = named.SourceInterface;
+                Assert.Equal(eventInterface.Name, source.Name + "_Event");
+                Assert.True(eventInterface.IsAssignableFrom(named.EventProvider), named.EventProvider.Name + " does not provide " + eventInterface.Name);
                 Assert.Equal(source.GetMethods().Length, eventInterface.GetEvents().Length);
                 foreach (var e in eventInterface.GetEvents())
                 {
