@@ -4,7 +4,6 @@
 namespace DORLELIX.StandIn
 {
     using System;
-    using System.Collections;
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
@@ -107,11 +106,12 @@ namespace DORLELIX.StandIn
 
         protected override object Invoke(MethodInfo method, object[] args)
         {
+            var member = method.Name;
             var ps = method.GetParameters();
             var ret = method.ReturnType;
-            if (method.IsSpecialName && (method.Name.StartsWith("add_") || method.Name.StartsWith("remove_")))
+            if (method.IsSpecialName && (member.StartsWith("add_") || member.StartsWith("remove_")))
                 return method.Invoke(Provider(method.DeclaringType), args);
-            switch (method.Name)
+            switch (member)
             {
                 case "IsValid":
                     return Valid;
@@ -203,7 +203,6 @@ namespace DORLELIX.StandIn
                 case "get_CenterY":
                     return y;
             }
-            var member = method.Name;
             if (member.StartsWith("set_"))
             {
                 var key = Key(member.Substring(4), args.Take(args.Length - 1));
