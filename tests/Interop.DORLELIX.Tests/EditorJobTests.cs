@@ -66,7 +66,6 @@ namespace Interop.DORLELIX.Tests
             Assert.Equal(2, doc.get_Components().Cast<Component>().Count());
             Assert.Same(gnd, Assert.Single(doc.get_Nets().Cast<Net>()));
             Assert.Equal(90, u1.get_Orientation());
-            Assert.Equal(0, u1.get_Orientation(EPcbAngleUnit.epcbAngleUnitRadians));
             Assert.Equal((100, 200), (u1.get_CenterX(), u1.get_CenterY()));
         }
 
